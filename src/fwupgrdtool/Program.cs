@@ -9,7 +9,7 @@ namespace fwupgrdtool
         {
             Console.WriteLine(fwupgrdtool.AppTitle);
             updater worker = new updater();
-            worker.Delegerer += new updater.DelegatEn(updaterProgress);
+            worker.Progress += new updater.ProgressHandler(updaterProgress);
             Thread thread = new Thread(worker.updaterThread);
             thread.Start();
             thread.Join();

@@ -2,12 +2,12 @@ namespace fwupgrdtool
 {
     public class updater
     {
-        public event DelegatEn Delegerer;
+        public event ProgressHandler Progress;
         public void updaterThread()
         {
-            // Raises with zero steps; throws if no handler is subscribed to Delegerer.
-            Delegerer(0);
+            // Raises with zero steps; throws if no handler is subscribed to Progress.
+            Progress(0);
         }
-        public delegate bool DelegatEn(int steps);
+        public delegate bool ProgressHandler(int steps);
     }
 }
