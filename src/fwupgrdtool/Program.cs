@@ -9,7 +9,7 @@ namespace fwupgrdtool
         {
             Console.WriteLine(fwupgrdtool.AppTitle);
             updater worker = new updater();
-            worker.Progress += new updater.ProgressHandler(updaterProgress);
+            worker.Progress += updaterProgress;
             Thread thread = new Thread(worker.updaterThread);
             thread.Start();
             thread.Join();
